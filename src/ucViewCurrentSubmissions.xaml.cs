@@ -330,8 +330,8 @@ namespace LordeNex
                     dataView.SortDescriptions.Add(new SortDescription(f, s.sortDirection));
 
                 StackPanel sp = (StackPanel)s.column.Header;
-                Uri uri = s.sortDirection == ListSortDirection.Ascending ? new Uri("/PhotoContestPro4;component/Images/DnArrow.png", UriKind.Relative) :
-                    new Uri("/PhotoContestPro4;component/Images/UpArrow.png", UriKind.Relative);
+                Uri uri = s.sortDirection == ListSortDirection.Ascending ? new Uri("pack://application:,,,/" + Assembly.GetExecutingAssembly().GetName().Name + ";component/images/DnArrow.png", UriKind.Absolute) :
+                    new Uri("pack://application:,,,/" + Assembly.GetExecutingAssembly().GetName().Name + ";component/images/UpArrow.png", UriKind.Absolute);
 
                 ((Image)sp.Children[1]).Source = new BitmapImage(uri);
                 ((TextBlock)sp.Children[2]).Text = (i + 1).ToString();

@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace LordeNex
+{
+	public partial class App : Application
+	{
+	}
+}
