@@ -93,13 +93,10 @@ namespace LordeNexSvc
 			{
 				string op = (context.Request.Headers["SOAPAction"] ?? "").Trim('"');
 				op = op.StartsWith(Ns, StringComparison.Ordinal) ? op.Substring(Ns.Length) : "";
-				var request = new MemoryStream();
-				context.Request.InputStream.CopyTo(request);
-				request.Position = 0;
 				object result;
 				try
 				{
-					using (var reader = XmlReader.Create(request))
+					using (var reader = XmlReader.Create(context.Request.InputStream))
 					{
 						if (!reader.ReadToFollowing("Body", SoapNs))
 							throw new FaultException("No SOAP body");

@@ -13,7 +13,7 @@ namespace MidalorUtils
 		/// <summary>
 		/// The error log, under the user's application data folder.
 		/// </summary>
-		public static string ErrorLogPath
+		static string ErrorLogPath
 		{
 			get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "LordeNex", "errors.log"); }
 		}
