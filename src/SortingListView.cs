@@ -138,6 +138,8 @@ namespace LordeNex
 				for (var i = 0; i < gv.Columns.Count; ++i)
 				{
 					var h = gv.Columns[i].Header;
+					if (!(h is UIElement))
+						h = Convert.ToString(h);	// No header, or a plain value, shows as its text
 					var sp = new StackPanel();
 					// Marks the header as already wrapped, so a later Loaded or ItemsSource change
 					// leaves it alone.
@@ -174,11 +176,11 @@ namespace LordeNex
 							if (!SuppressToolTip && h is TextBlock)
 								(h as TextBlock).ToolTip = "Click to Sort";
 						}
-						catch (Exception ex)
+						catch (Exception)
 						{
-							string msg = ex.Message;
-							// No problem.  This occurs on subsequent visits to this code.  If we're
-							// rebeing re-invoked because of a new column data source
+							// The element still has another parent: it stays the column's header, unwrapped.
+							gv.Columns[i].Header = h;
+							continue;
 						}
 
 					}
@@ -268,9 +270,10 @@ namespace LordeNex
 					{
 						foreach (var gvc in gv.Columns)
 						{
-							// Casts every column header to the wrapped panel, so this assumes
-							// doLoaded has run for all columns.
-							var h = (System.Windows.Controls.StackPanel)gvc.Header;
+							// Only headers that doLoaded wrapped carry the arrow and sort level.
+							var h = gvc.Header as System.Windows.Controls.StackPanel;
+							if (h == null || h.Tag as string != "init")
+								continue;
 							((System.Windows.Controls.Image)h.Children[1]).Source = null;
 							((System.Windows.Controls.TextBlock)h.Children[2]).Text = "X";
 							((System.Windows.Controls.Image)h.Children[1]).Visibility = Visibility.Hidden;
@@ -294,12 +297,14 @@ namespace LordeNex
 						}
 
 						// Add arrow to new sorting column
-						var h = (System.Windows.Controls.StackPanel)jSD.column.Header;
+						var h = jSD.column.Header as System.Windows.Controls.StackPanel;
+						if (h == null || h.Tag as string != "init")
+							continue;
 						// Ascending shows the down arrow. The image names are the reverse of the
 						// direction.
 						var uri = jSD.sortDirection == ListSortDirection.Ascending
-													? new Uri("/MidalorRemoteJudging;component/Images/DnArrow.png", UriKind.Relative)
-													: new Uri("/MidalorRemoteJudging;component/Images/UpArrow.png", UriKind.Relative);
+													? new Uri("/LordeNex;component/Images/DnArrow.png", UriKind.Relative)
+													: new Uri("/LordeNex;component/Images/UpArrow.png", UriKind.Relative);
 						((Image)h.Children[1]).Source = new System.Windows.Media.Imaging.BitmapImage(uri);
 
 						((TextBlock)h.Children[2]).Text = (j + 1).ToString();
@@ -319,13 +324,17 @@ namespace LordeNex
 		{
 			base.OnItemsSourceChanged(oldValue, newValue);
 
+			var oldView = CollectionViewSource.GetDefaultView(oldValue);
+			if (oldView != null)
+				oldView.CollectionChanged -= doCollectionChanged;
+
 			var view = CollectionViewSource.GetDefaultView(ItemsSource);
 
 			if (view == null)
 				return;
 
-			// Every new source adds another handler. Handlers on earlier views are not removed.
-			view.CollectionChanged += (s, e) => setColumnWidths();
+			// The handler moves from the previous source's view to this one.
+			view.CollectionChanged += doCollectionChanged;
 
 			// In case we're being re-invoked with a new data source, clean up the existing content.
 			var gv = this.View as GridView;
@@ -345,7 +354,9 @@ namespace LordeNex
 				}
 			}
 
-			// Restore previous sort order (per OnItemsSourceChanged handler)
+			// Restore previous sort order (per OnItemsSourceChanged handler). The default view of a
+			// collection set before still holds the sort descriptions it had then.
+			view.SortDescriptions.Clear();
 			for (int i = 0; i < SDs.Count; i++)
 			{
 				var slSD = SDs[i];
@@ -353,12 +364,13 @@ namespace LordeNex
 				foreach (string s in slSD.sortFieldName)
 					view.SortDescriptions.Add(new SortDescription(s, slSD.sortDirection));
 
-				// Assumes every stored column already has a wrapped header. A source set before
-				// Loaded runs with SDs already filled would fail this cast.
-				var h = (System.Windows.Controls.StackPanel)slSD.column.Header;
+				// Only headers that doLoaded wrapped carry the arrow and sort level.
+				var h = slSD.column.Header as System.Windows.Controls.StackPanel;
+				if (h == null || h.Tag as string != "init")
+					continue;
 				var uri = slSD.sortDirection == ListSortDirection.Ascending
-											? new Uri("/MidalorRemoteJudging;component/Images/DnArrow.png", UriKind.Relative)
-											: new Uri("/MidalorRemoteJudging;component/Images/UpArrow.png", UriKind.Relative);
+											? new Uri("/LordeNex;component/Images/DnArrow.png", UriKind.Relative)
+											: new Uri("/LordeNex;component/Images/UpArrow.png", UriKind.Relative);
 				((Image)h.Children[1]).Source = new System.Windows.Media.Imaging.BitmapImage(uri);
 				((TextBlock)h.Children[2]).Text = (i + 1).ToString();
 				((Image)h.Children[1]).Visibility = Visibility.Visible;
@@ -366,6 +378,11 @@ namespace LordeNex
 			}
 			view.Refresh();
 
+			setColumnWidths();
+		}
+
+		private void doCollectionChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
+		{
 			setColumnWidths();
 		}
 

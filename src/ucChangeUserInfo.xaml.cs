@@ -164,8 +164,8 @@ namespace LordeNex
 		}
 		private void canApply(object sender, CanExecuteRoutedEventArgs e)
 		{
-			// Only presence is checked here. Whitespace-only passwords pass and are trimmed to
-			// empty in doApply; full validation runs on Apply.
+			// Only presence is checked here. Whitespace-only passwords pass, are trimmed to
+			// empty in doApply and refused there; full validation runs on Apply.
 			e.CanExecute =	firstName.Trim().Length != 0
 						&&	lastName.Trim().Length != 0
 						&&  pwd1.Length != 0
@@ -199,6 +199,9 @@ namespace LordeNex
 
 			if (!cellPhone.IsValidPhone())
 				sb.AppendLine("Invalid cell phone number");
+
+			if (pwd1.Length == 0)
+				sb.AppendLine("Password is required");
 
 			if (pwd1 != pwd2)
 				sb.AppendLine("Passwords do not match");

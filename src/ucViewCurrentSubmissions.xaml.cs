@@ -116,6 +116,8 @@ namespace LordeNex
                 for (int i = 0; i < gv.Columns.Count; i++)
                 {
                     object hdr = gv.Columns[i].Header;
+                    if (!(hdr is UIElement))
+                        hdr = Convert.ToString(hdr);    // No header, or a plain value, shows as its text
                     StackPanel sp = new StackPanel();
                     sp.Tag = "init";
                     sp.Orientation = Orientation.Horizontal;
@@ -144,8 +146,7 @@ namespace LordeNex
                             continue;
                         gv.Columns[i].Header = null;
                         // An element that already has a visual parent cannot be added to the
-                        // panel. If adding fails, the header stays null but the arrow and number
-                        // are still added.
+                        // panel. If adding fails, it stays the column's header, unwrapped.
                         try
                         {
                             sp.Children.Add((UIElement)hdr);
@@ -153,7 +154,7 @@ namespace LordeNex
                             if (!SuppressToolTip && hdr is TextBlock)
                                 ((TextBlock)hdr).ToolTip = "Click to Sort";
                         }
-                        catch (Exception ex) { string msg = ex.Message; }
+                        catch (Exception) { gv.Columns[i].Header = hdr; continue; }
                     }
                     else
                         throw new System.ArgumentException("Invalid ColumnHeader type");
@@ -243,9 +244,11 @@ namespace LordeNex
                     {
                         foreach (var column in gv.Columns)
                         {
-                            // This assumes doLoaded has already replaced every header with a
-                            // StackPanel of text, arrow and number, in that order.
-                            StackPanel sp = (StackPanel)column.Header;
+                            // Headers that doLoaded wrapped hold a StackPanel of text, arrow and
+                            // number, in that order.
+                            StackPanel sp = column.Header as StackPanel;
+                            if (sp == null || sp.Tag as string != "init")
+                                continue;
                             ((Image)sp.Children[1]).Source = null;
                             ((TextBlock)sp.Children[2]).Text = "X";
                             ((Image)sp.Children[1]).Visibility = Visibility.Hidden;
@@ -270,7 +273,9 @@ namespace LordeNex
                             }
                         }
 
-                        StackPanel sp = (StackPanel)s.column.Header;
+                        StackPanel sp = s.column.Header as StackPanel;
+                        if (sp == null || sp.Tag as string != "init")
+                            continue;
                         // An ascending sort shows the DnArrow image and a descending sort shows
                         // UpArrow.
                         Uri uri = s.sortDirection == ListSortDirection.Ascending ? new Uri("pack://application:,,,/" + Assembly.GetExecutingAssembly().GetName().Name + ";component/images/DnArrow.png", UriKind.Absolute) :
@@ -294,13 +299,16 @@ namespace LordeNex
         protected override void OnItemsSourceChanged(System.Collections.IEnumerable oldValue, System.Collections.IEnumerable newValue)
         {
             base.OnItemsSourceChanged(oldValue, newValue);
+            ICollectionView oldView = System.Windows.Data.CollectionViewSource.GetDefaultView(oldValue);
+            if (oldView != null)
+                oldView.CollectionChanged -= doCollectionChanged;
             ICollectionView dataView = System.Windows.Data.CollectionViewSource.GetDefaultView(this.ItemsSource);
             if (dataView == null)
                 return;
 
-            // A handler is added each time a source is set, and the column widths are refitted
-            // whenever the items change.
-            dataView.CollectionChanged += (s, e) => setColumnWidths();
+            // The handler moves from the previous source's view to this one, and the column
+            // widths are refitted whenever the items change.
+            dataView.CollectionChanged += doCollectionChanged;
 
             GridView gv = View as GridView;
             if (gv != null)
@@ -320,6 +328,8 @@ namespace LordeNex
                 }
             }
 
+            // The default view of a collection set before still holds the sort descriptions it had then.
+            dataView.SortDescriptions.Clear();
             for (int i = 0; i < SDs.Count; i++)
             {
                 SD s = SDs[i];
@@ -329,7 +339,9 @@ namespace LordeNex
                 foreach (string f in s.sortFieldName)
                     dataView.SortDescriptions.Add(new SortDescription(f, s.sortDirection));
 
-                StackPanel sp = (StackPanel)s.column.Header;
+                StackPanel sp = s.column.Header as StackPanel;
+                if (sp == null || sp.Tag as string != "init")
+                    continue;
                 Uri uri = s.sortDirection == ListSortDirection.Ascending ? new Uri("pack://application:,,,/" + Assembly.GetExecutingAssembly().GetName().Name + ";component/images/DnArrow.png", UriKind.Absolute) :
                     new Uri("pack://application:,,,/" + Assembly.GetExecutingAssembly().GetName().Name + ";component/images/UpArrow.png", UriKind.Absolute);
 
@@ -340,6 +352,11 @@ namespace LordeNex
             }
 
             dataView.Refresh();
+            setColumnWidths();
+        }
+
+        private void doCollectionChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
+        {
             setColumnWidths();
         }
 

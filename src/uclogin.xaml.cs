@@ -187,7 +187,7 @@ namespace LordeNex
 
 					var settings = AppSettings.Load();
 					settings.Email = u.Email;
-					settings.Password = u.Password;
+					settings.Password = rememberMe ? u.Password : String.Empty;
 					settings.OrgName = u.OrgName;
 					settings.rememberMe = rememberMe;
 					AppSettings.Save();
@@ -263,8 +263,11 @@ namespace LordeNex
 							}
 						};
 
+						string lookedUp = Email;
 						bgWorker.RunWorkerCompleted += (s, e) =>
 						{
+							if (lookedUp != Email)
+								return;		// The email changed since; its own lookup gives the orgs
 							if (e.Result is String[])
 							{
 								orgNames = new ObservableCollection<String>((String[])e.Result);
