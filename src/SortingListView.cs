@@ -155,7 +155,7 @@ namespace LordeNex
 						gv.Columns[i].Header = null;
 
 						var headerTextBlock = new TextBlock();
-						headerTextBlock.VerticalAlignment = System.Windows.VerticalAlignment.Center;
+						headerTextBlock.VerticalAlignment = VerticalAlignment.Center;
 						headerTextBlock.FontWeight = HeadersAreBold ? FontWeights.Bold : FontWeights.Normal;
 						if (!SuppressToolTip)
 							headerTextBlock.ToolTip = "Click to Sort";
@@ -166,7 +166,7 @@ namespace LordeNex
 					{
 						// Loaded can fire again, for example after the control is re-parented.
 						// Wrapping the panel a second time would break the fixed child order.
-						if (h is StackPanel && (System.Windows.Controls.StackPanel)h is StackPanel && ((System.Windows.Controls.StackPanel)h).Tag as string == "init")
+						if (h is StackPanel && ((StackPanel)h).Tag as string == "init")
 							continue;	// If this is the template panel added in a prior visit to doLoaded
 						gv.Columns[i].Header = null;
 
@@ -242,7 +242,7 @@ namespace LordeNex
 
 						// "A,B" gives two field names that sort together at this level. Spaces are
 						// kept, so "A, B" makes the field name " B".
-						List<string> sfnames = new List<string>(sortFieldName.Split(',').ToList());
+						List<string> sfnames = sortFieldName.Split(',').ToList();
 
 						SDs.Add(new SD()
 						{
@@ -271,13 +271,13 @@ namespace LordeNex
 						foreach (var gvc in gv.Columns)
 						{
 							// Only headers that doLoaded wrapped carry the arrow and sort level.
-							var h = gvc.Header as System.Windows.Controls.StackPanel;
+							var h = gvc.Header as StackPanel;
 							if (h == null || h.Tag as string != "init")
 								continue;
-							((System.Windows.Controls.Image)h.Children[1]).Source = null;
-							((System.Windows.Controls.TextBlock)h.Children[2]).Text = "X";
-							((System.Windows.Controls.Image)h.Children[1]).Visibility = Visibility.Hidden;
-							((System.Windows.Controls.TextBlock)h.Children[2]).Visibility = Visibility.Hidden;
+							((Image)h.Children[1]).Source = null;
+							((TextBlock)h.Children[2]).Text = "X";
+							((Image)h.Children[1]).Visibility = Visibility.Hidden;
+							((TextBlock)h.Children[2]).Visibility = Visibility.Hidden;
 						}
 					}
 					for (int j = 0; j < SDs.Count; j++)
@@ -297,7 +297,7 @@ namespace LordeNex
 						}
 
 						// Add arrow to new sorting column
-						var h = jSD.column.Header as System.Windows.Controls.StackPanel;
+						var h = jSD.column.Header as StackPanel;
 						if (h == null || h.Tag as string != "init")
 							continue;
 						// Ascending shows the down arrow. The image names are the reverse of the
@@ -345,11 +345,11 @@ namespace LordeNex
 				{
 					if ((gvc.Header is StackPanel) && (gvc.Header as StackPanel).Tag as string == "init")
 					{
-						var h = (System.Windows.Controls.StackPanel)gvc.Header;
-						((System.Windows.Controls.Image)h.Children[1]).Source = null;
-						((System.Windows.Controls.TextBlock)h.Children[2]).Text = "X";
-						((System.Windows.Controls.Image)h.Children[1]).Visibility = Visibility.Hidden;
-						((System.Windows.Controls.TextBlock)h.Children[2]).Visibility = Visibility.Hidden;
+						var h = (StackPanel)gvc.Header;
+						((Image)h.Children[1]).Source = null;
+						((TextBlock)h.Children[2]).Text = "X";
+						((Image)h.Children[1]).Visibility = Visibility.Hidden;
+						((TextBlock)h.Children[2]).Visibility = Visibility.Hidden;
 					}
 				}
 			}
@@ -365,7 +365,7 @@ namespace LordeNex
 					view.SortDescriptions.Add(new SortDescription(s, slSD.sortDirection));
 
 				// Only headers that doLoaded wrapped carry the arrow and sort level.
-				var h = slSD.column.Header as System.Windows.Controls.StackPanel;
+				var h = slSD.column.Header as StackPanel;
 				if (h == null || h.Tag as string != "init")
 					continue;
 				var uri = slSD.sortDirection == ListSortDirection.Ascending
