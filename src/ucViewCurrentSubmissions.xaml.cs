@@ -41,14 +41,14 @@ namespace LordeNex
 
         #region dependency properties
 
-        public static readonly System.Windows.DependencyProperty SuppressToolTipProperty = System.Windows.DependencyProperty.Register("SuppressToolTip", typeof(Boolean), typeof(AutoSortingListView), new FrameworkPropertyMetadata(new Boolean()));
+        public static readonly DependencyProperty SuppressToolTipProperty = DependencyProperty.Register("SuppressToolTip", typeof(Boolean), typeof(AutoSortingListView), new FrameworkPropertyMetadata(false));
         public Boolean SuppressToolTip
         {
             get { return (Boolean)GetValue(SuppressToolTipProperty); }
             set { SetValue(SuppressToolTipProperty, value); }
         }
 
-        public static readonly System.Windows.DependencyProperty HeadersAreBoldProperty = System.Windows.DependencyProperty.Register("HeadersAreBold", typeof(Boolean), typeof(AutoSortingListView), new FrameworkPropertyMetadata(new Boolean()));
+        public static readonly DependencyProperty HeadersAreBoldProperty = DependencyProperty.Register("HeadersAreBold", typeof(Boolean), typeof(AutoSortingListView), new FrameworkPropertyMetadata(false));
         public Boolean HeadersAreBold
         {
             get { return (Boolean)GetValue(HeadersAreBoldProperty); }
@@ -81,12 +81,12 @@ namespace LordeNex
         /// The timer is created in the constructor so that scroll events can restart it without
         /// starting overlapping refits.
         /// </summary>
-        private System.Windows.Threading.DispatcherTimer tmr = null;
+        private DispatcherTimer tmr = null;
         public AutoSortingListView()
             : base()
         {
-            tmr = new System.Windows.Threading.DispatcherTimer();
-            tmr.Interval = System.TimeSpan.FromMilliseconds(50);
+            tmr = new DispatcherTimer();
+            tmr.Interval = TimeSpan.FromMilliseconds(50);
             // The timer runs only once per start, so a burst of scroll events leads to one refit.
             tmr.Tick += (s, e) => { tmr.Stop(); setColumnWidths(); };
             this.AddHandler(ButtonBase.ClickEvent, new RoutedEventHandler(doColumnHeaderClicked));
@@ -157,7 +157,7 @@ namespace LordeNex
                         catch (Exception) { gv.Columns[i].Header = hdr; continue; }
                     }
                     else
-                        throw new System.ArgumentException("Invalid ColumnHeader type");
+                        throw new ArgumentException("Invalid ColumnHeader type");
 
                     Image arrow = new Image();
                     arrow.Margin = new Thickness(2, 0, 2, 0);
@@ -214,7 +214,7 @@ namespace LordeNex
                     if (string.IsNullOrEmpty(fld))
                         return;
 
-                    ICollectionView dataView = System.Windows.Data.CollectionViewSource.GetDefaultView(this.ItemsSource);
+                    ICollectionView dataView = CollectionViewSource.GetDefaultView(this.ItemsSource);
                     if (dataView == null)
                         return;
 
@@ -224,8 +224,8 @@ namespace LordeNex
                     {
                         // A SortFieldName with commas sorts by several properties in turn, all in
                         // the column's direction.
-                        List<string> sortfields = new List<string>(fld.Split(',').ToList<string>());
-                        SDs.Add(new SD { sortFieldName = sortfields, column = col, sortDirection = System.ComponentModel.ListSortDirection.Ascending });
+                        List<string> sortfields = fld.Split(',').ToList();
+                        SDs.Add(new SD { sortFieldName = sortfields, column = col, sortDirection = ListSortDirection.Ascending });
                     }
                     else
                     {
@@ -299,10 +299,10 @@ namespace LordeNex
         protected override void OnItemsSourceChanged(System.Collections.IEnumerable oldValue, System.Collections.IEnumerable newValue)
         {
             base.OnItemsSourceChanged(oldValue, newValue);
-            ICollectionView oldView = System.Windows.Data.CollectionViewSource.GetDefaultView(oldValue);
+            ICollectionView oldView = CollectionViewSource.GetDefaultView(oldValue);
             if (oldView != null)
                 oldView.CollectionChanged -= doCollectionChanged;
-            ICollectionView dataView = System.Windows.Data.CollectionViewSource.GetDefaultView(this.ItemsSource);
+            ICollectionView dataView = CollectionViewSource.GetDefaultView(this.ItemsSource);
             if (dataView == null)
                 return;
 
@@ -396,7 +396,6 @@ namespace LordeNex
         /// </summary>
         private void sizeChanged()
         {
-            int columnCount = 0;
 
             // FillWeights can change before the first SizeChanged has stored listView, so until
             // then this does nothing.
@@ -407,12 +406,10 @@ namespace LordeNex
 
             string[] widths = FillWeights.Split(',');
 
-            columnCount = gridView.Columns.Count;
+            int columnCount = gridView.Columns.Count;
             if (columnCount != widths.Length)
                 return;
 
-            int vw = columnCount - widths.Where(a => a.EndsWith("%")).Count();
-            int pw = columnCount - vw;
             double widthspecified = widths.Where(a => !a.EndsWith("%")).Select(a => double.Parse(a)).Sum();
 
             double totalwidth = listView.ActualWidth - SystemParameters.VerticalScrollBarWidth;
