@@ -236,8 +236,7 @@ namespace LordeNex
 					// returns a new instance each time it is read.
 					using (var client = ServiceClient.client)
 					{
-						var ret = client.SaveUserProfileInfo(XferKey.GenKey(), passed);
-						eee.Result = ret;   // Result = null if succeeded, otherwise error string
+						eee.Result = client.SaveUserProfileInfo(XferKey.GenKey(), passed);   // Result = null if succeeded, otherwise error string
 					}
 				}
 				catch (Exception ex)

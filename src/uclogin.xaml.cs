@@ -252,9 +252,7 @@ namespace LordeNex
 							{
 								using (var client = ServiceClient.client)
 								{
-									var l = client.GetOrgNamesByEmail(XferKey.GenKey(), em);
-									var all = l.ToArray();
-									e.Result = all;
+									e.Result = client.GetOrgNamesByEmail(XferKey.GenKey(), em).ToArray();
 								}
 							}
 							catch (Exception ex)
